@@ -1,0 +1,27 @@
+using VIPVideoHunter.Util;
+using Xunit;
+
+namespace VIPVideoHunter.Tests
+{
+    public class ToolUtilityTests
+    {
+        [Fact]
+        public void EscapesBecomeCharacters()
+        {
+            Assert.Equal("中文", ToolUtility.Unicode2Chinese("\\u4e2d\\u6587"));
+        }
+
+        [Fact]
+        public void EmptyOrNullGivesEmptyText()
+        {
+            Assert.Equal("", ToolUtility.Unicode2Chinese(""));
+            Assert.Equal("", ToolUtility.Unicode2Chinese(null));
+        }
+
+        [Fact]
+        public void NonHexTextGivesTheExceptionMessage()
+        {
+            Assert.Contains("not in a correct format", ToolUtility.Unicode2Chinese("\\uzzzz"));
+        }
+    }
+}
