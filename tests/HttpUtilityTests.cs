@@ -75,6 +75,12 @@ namespace VIPVideoHunter.Tests
         }
 
         [Fact]
+        public void ServerThatPrefersDeflateAnswersInPlainText()
+        {
+            Assert.Equal(Body, HttpUtility.requestWebUrl(BaseUrl + "deflate"));
+        }
+
+        [Fact]
         public void ErrorStatusAndUnreachableHostThrowWebException()
         {
             Assert.Throws<WebException>(() => HttpUtility.requestWebUrl(BaseUrl + "missing"));

@@ -22,13 +22,11 @@ namespace VIPVideoHunter.Util
             myRequest.Timeout = 30000;
             myRequest.Method = "GET";
             myRequest.UserAgent = "Mozilla/4.0";
-            myRequest.Headers.Add("Accept-Encoding", "gzip, deflate");
+            myRequest.Headers.Add("Accept-Encoding", "gzip");
 
             //读取数据方式HttpWebResponse获取对服务器响应
             HttpWebResponse myResponse = (HttpWebResponse)myRequest.GetResponse();
 
-            // Only gzip is decompressed; a deflate-encoded reply falls through to the plain branch
-            // and is read as raw compressed bytes.
             if (myResponse.ContentEncoding.ToLower() == "gzip")
             {
                 using (Stream stream = myResponse.GetResponseStream())
