@@ -22,6 +22,9 @@ namespace VIPVideoHunter.Tests
         public void NonHexTextGivesTheExceptionMessage()
         {
             Assert.Contains("not in a correct format", ToolUtility.Unicode2Chinese("\\uzzzz"));
+            // Digits after the last escape make a number too large for one character.
+            Assert.Equal(new System.OverflowException().Message, ToolUtility.Unicode2Chinese("\\u623f\\u95f41"));
+            Assert.Contains("too large or too small", ToolUtility.Unicode2Chinese("\\u623f\\u95f4123456"));
         }
     }
 }

@@ -24,10 +24,10 @@ namespace VIPVideoHunter.Util
                     for (int i = 1; i < strlist.Length; i++)
                     {
                         //将unicode字符转为10进制整数，然后转为char中文字符
-                        outStr += (char)int.Parse(strlist[i], System.Globalization.NumberStyles.HexNumber);
+                        outStr += checked((char)int.Parse(strlist[i], System.Globalization.NumberStyles.HexNumber));
                     }
                 }
-                catch (FormatException ex)
+                catch (Exception ex) when (ex is FormatException || ex is OverflowException)
                 {
                     // On bad input the exception message is returned in place of the converted
                     // text.
