@@ -13,8 +13,7 @@ namespace VIPVideoHunter.Util
             };
             // Null-valued JSON properties are skipped, so matching model members keep their
             // defaults instead of being overwritten with null.
-            var result = (CommendModel)JsonConvert.DeserializeObject(src, typeof(CommendModel), jsonSerializerSettings);
-            return result;
+            return JsonConvert.DeserializeObject<CommendModel>(src, jsonSerializerSettings);
         }
 
 
@@ -28,8 +27,7 @@ namespace VIPVideoHunter.Util
             {
                 NullValueHandling = NullValueHandling.Ignore
             };
-            var result = (CountryModel)JsonConvert.DeserializeObject(src, typeof(CountryModel), jsonSerializerSettings);
-            return result;
+            return JsonConvert.DeserializeObject<CountryModel>(src, jsonSerializerSettings);
         }
     }
 }
