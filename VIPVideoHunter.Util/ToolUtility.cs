@@ -17,8 +17,7 @@ namespace VIPVideoHunter.Util
             {
                 // Backslashes are dropped and the text split on 'u'; element 0 is whatever
                 // preceded the first 'u', so the loop starts at 1.
-                string replace = unicode.Replace("\\", "");
-                string[] strlist = replace.Split('u');
+                string[] strlist = unicode.Replace("\\", "").Split('u');
                 try
                 {
                     for (int i = 1; i < strlist.Length; i++)
